@@ -1,4 +1,3 @@
-using Guna.UI2.AnimatorNS;
 using Guna.UI2.WinForms;
 using Microsoft.Win32;
 using System;
@@ -11,6 +10,11 @@ namespace VAPO_PREMIUM
 {
     public partial class Form2 : Form
     {
+        public Form2()
+        {
+            InitializeComponent();
+        }
+
         private void guna2Button21_Click(object sender, EventArgs e)
         {
             try
