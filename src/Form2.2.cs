@@ -96,11 +96,14 @@ namespace VAPO_PREMIUM
                 process.StartInfo = psi;
                 process.Start();
 
-                // Both streams are read to the end before WaitForExit, so the success dialog
-                // appears only after PowerShell exits.
+                // Both streams are read to the end before WaitForExit, standard error in the
+                // background so neither pipe fills, and the success dialog appears only after
+                // PowerShell exits.
+                var errorRead = process.StandardError.ReadToEndAsync();
                 string output = process.StandardOutput.ReadToEnd();
-                string error = process.StandardError.ReadToEnd();
+                string error = errorRead.Result;
                 process.WaitForExit();
+                process.Dispose();
 
                 MessageBox.Show("Xbox services and apps disabled/removed.", "Success", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
@@ -212,7 +215,7 @@ namespace VAPO_PREMIUM
             }
 
             foreach ($app in $gamingUnwantedApps) {
-                Get-AppxProvisionedPackage -Online | Where-Object {$_.DisplayName -like ""*$app*""} | Remove-AppxProvisionedPackage -Online -ErrorAction SilentlyContinue
+                Get-AppxProvisionedPackage -Online | Where-Object {$_.DisplayName -like \""*$app*\""} | Remove-AppxProvisionedPackage -Online -ErrorAction SilentlyContinue
             }
 
             # Disable background services not required for gaming
@@ -247,9 +250,11 @@ namespace VAPO_PREMIUM
                 process.StartInfo = psi;
                 process.Start();
 
+                var errorRead = process.StandardError.ReadToEndAsync();
                 string output = process.StandardOutput.ReadToEnd();
-                string error = process.StandardError.ReadToEnd();
+                string error = errorRead.Result;
                 process.WaitForExit();
+                process.Dispose();
 
                 MessageBox.Show("Unwanted gaming apps and services disabled successfully!", "VAPO Optimizer", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
@@ -290,7 +295,7 @@ namespace VAPO_PREMIUM
                 Process.Start(new ProcessStartInfo
                 {
                     FileName = "cmd.exe",
-                    Arguments = "/c start msmpeng && PowerShell -Command \"Start-MpScan -ScanType QuickScan\"",
+                    Arguments = "/c start msmpeng & PowerShell -Command \"Start-MpScan -ScanType QuickScan\"",
                     Verb = "runas",
                     UseShellExecute = true,
                     CreateNoWindow = true
@@ -305,7 +310,7 @@ namespace VAPO_PREMIUM
         }
 
         /// <summary>
-        /// The try covers only the first launch. The loop below sits outside it, and Wi-Fi is set
+        /// The first try covers only the first launch. The loop below has its own, and Wi-Fi is set
         /// again there, so one click can raise three elevation prompts.
         /// </summary>
         private void guna2Button40_Click(object sender, EventArgs e)
@@ -334,16 +339,23 @@ namespace VAPO_PREMIUM
 
             // Also try Ethernet
             var ethernetInterfaces = new[] { "Wi-Fi", "Ethernet" };
-            foreach (var iface in ethernetInterfaces)
+            try
             {
-                Process.Start(new ProcessStartInfo
+                foreach (var iface in ethernetInterfaces)
                 {
-                    FileName = "cmd.exe",
-                    Arguments = $"/c netsh interface ip set dns name=\"{iface}\" static 1.1.1.1",
-                    Verb = "runas",
-                    UseShellExecute = true,
-                    CreateNoWindow = true
-                });
+                    Process.Start(new ProcessStartInfo
+                    {
+                        FileName = "cmd.exe",
+                        Arguments = $"/c netsh interface ip set dns name=\"{iface}\" static 1.1.1.1",
+                        Verb = "runas",
+                        UseShellExecute = true,
+                        CreateNoWindow = true
+                    });
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Failed to change DNS: " + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -407,9 +419,22 @@ namespace VAPO_PREMIUM
                 string startPath = Environment.GetFolderPath(Environment.SpecialFolder.UserProfile);
                 int deletedCount = 0;
 
-                // The whole list is built before any deletion. An exception while enumerating
-                // reaches the outer catch, and nothing is deleted.
-                var files = Directory.GetFiles(startPath, "*.*", SearchOption.AllDirectories);
+                // The whole list is built before any deletion. Folders that deny listing, such as
+                // the profile's protected junctions, are skipped.
+                var files = new List<string>();
+                var folders = new Stack<string>();
+                folders.Push(startPath);
+                while (folders.Count > 0)
+                {
+                    string folder = folders.Pop();
+                    try
+                    {
+                        files.AddRange(Directory.GetFiles(folder, "*.*"));
+                        foreach (var subfolder in Directory.GetDirectories(folder))
+                            folders.Push(subfolder);
+                    }
+                    catch (UnauthorizedAccessException) { }
+                }
                 foreach (var file in files)
                 {
                     string fileName = Path.GetFileName(file).ToLower();

@@ -109,9 +109,9 @@ namespace VAPO_PREMIUM.Tests
         [InlineData("guna2Button31", "Success", 1, "cmd.exe /c bcdedit /set {current} numproc 6")]
         [InlineData("guna2Button34", "Success", 1, "powershell.exe -NoProfile -ExecutionPolicy Bypass -Command", "Get-AppxPackage *xbox* | Remove-AppxPackage -ErrorAction SilentlyContinue")]
         [InlineData("guna2Button36", "Cleaner Running", 17, "powershell -Command Get-AppxPackage *Microsoft.Tips* | Remove-AppxPackage")]
-        [InlineData("guna2Button37", "VAPO Optimizer", 1, "powershell.exe -NoProfile -ExecutionPolicy Bypass -Command", "'Microsoft.XboxIdentityProvider'")]
+        [InlineData("guna2Button37", "VAPO Optimizer", 1, "powershell.exe -NoProfile -ExecutionPolicy Bypass -Command", "'Microsoft.XboxIdentityProvider'", "Get-AppxProvisionedPackage -Online | Where-Object {$_.DisplayName -like \"*$app*\"} | Remove-AppxProvisionedPackage -Online -ErrorAction SilentlyContinue")]
         [InlineData("guna2Button38", "SFC Started", 1, "cmd.exe /c sfc /scannow")]
-        [InlineData("guna2Button39", "Scan Started", 1, "cmd.exe /c start msmpeng && PowerShell -Command Start-MpScan -ScanType QuickScan")]
+        [InlineData("guna2Button39", "Scan Started", 1, "cmd.exe /c start msmpeng & PowerShell -Command Start-MpScan -ScanType QuickScan")]
         [InlineData("guna2Button40", "Success", 3, "cmd.exe /c netsh interface ip set dns name=Wi-Fi static 1.1.1.1", "cmd.exe /c netsh interface ip set dns name=Ethernet static 1.1.1.1")]
         [InlineData("guna2Button41", "Done", 3, "cmd.exe /c del /s /f /q %temp%*.*")]
         public void LaunchJobsLaunchTheirProgramsThenShowTheirDialog(string button, string caption, int count, params string[] launches)
@@ -120,6 +120,22 @@ namespace VAPO_PREMIUM.Tests
             var logged = Launches(count);
             foreach (var launch in launches)
                 Assert.Contains(launch, logged);
+        }
+
+        [Fact]
+        public void DnsChangeShowsAFailedLaunchInsteadOfEnding()
+        {
+            // With no cmd.exe on PATH every launch throws, as a declined elevation prompt does.
+            var path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", Scratch);
+            try
+            {
+                Assert.StartsWith("Error: Failed to change DNS: ", Click("guna2Button40"));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+            }
         }
 
         [Fact]
