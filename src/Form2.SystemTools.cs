@@ -338,10 +338,10 @@ namespace VAPO_PREMIUM
 
 
             // Also try Ethernet
-            var ethernetInterfaces = new[] { "Wi-Fi", "Ethernet" };
+            var networkInterfaces = new[] { "Wi-Fi", "Ethernet" };
             try
             {
-                foreach (var iface in ethernetInterfaces)
+                foreach (var iface in networkInterfaces)
                 {
                     Process.Start(new ProcessStartInfo
                     {
