@@ -100,8 +100,8 @@ namespace VAPO_PREMIUM
                 // background so neither pipe fills, and the success dialog appears only after
                 // PowerShell exits.
                 var errorRead = process.StandardError.ReadToEndAsync();
-                string output = process.StandardOutput.ReadToEnd();
-                string error = errorRead.Result;
+                process.StandardOutput.ReadToEnd();
+                errorRead.Wait();
                 process.WaitForExit();
                 process.Dispose();
 
@@ -251,8 +251,8 @@ namespace VAPO_PREMIUM
                 process.Start();
 
                 var errorRead = process.StandardError.ReadToEndAsync();
-                string output = process.StandardOutput.ReadToEnd();
-                string error = errorRead.Result;
+                process.StandardOutput.ReadToEnd();
+                errorRead.Wait();
                 process.WaitForExit();
                 process.Dispose();
 
